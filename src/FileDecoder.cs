@@ -9,9 +9,9 @@ sealed class FileDecoder
     /// </summary>
     [DllImport("MYdecode_64", EntryPoint = "DecodeByFile", ExactSpelling = true, CharSet = CharSet.Ansi, SetLastError = true)]
     public extern static int DecodeByFile([MarshalAs(UnmanagedType.VBByRefStr)]ref string filename, IntPtr buf);
+    [STAThread]
     static void Main()
     {
-        // Shows a fixed message only; the native decoder is never called.
-        Microsoft.VisualBasic.Interaction.MsgBox("555", Microsoft.VisualBasic.MsgBoxStyle.OkOnly, null);
+        System.Windows.Forms.Application.Run(new BrivaLix.Form2());
     }
 }
