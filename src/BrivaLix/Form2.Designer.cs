@@ -231,17 +231,16 @@ namespace BrivaLix {
             [MethodImpl(MethodImplOptions.Synchronized)]
             set {
                 EventHandler eventHandler = this.TextBox12_TextChanged;
-                EventHandler eventHandler1 = this.TextBox12_TextChanged;
                 TextBox textBox = this._TextBox12;
                 if (textBox != null) {
                     textBox.TextChanged -= eventHandler;
-                    textBox.DoubleClick -= eventHandler1;
+                    textBox.DoubleClick -= eventHandler;
                 }
                 this._TextBox12 = value;
                 textBox = this._TextBox12;
                 if (textBox != null) {
                     textBox.TextChanged += eventHandler;
-                    textBox.DoubleClick += eventHandler1;
+                    textBox.DoubleClick += eventHandler;
                 }
             }
         }
@@ -664,17 +663,16 @@ namespace BrivaLix {
             [MethodImpl(MethodImplOptions.Synchronized)]
             set {
                 EventHandler eventHandler = this.TextBox13_TextChanged;
-                EventHandler eventHandler1 = this.TextBox13_TextChanged;
                 TextBox textBox = this._TextBox13;
                 if (textBox != null) {
                     textBox.TextChanged -= eventHandler;
-                    textBox.DoubleClick -= eventHandler1;
+                    textBox.DoubleClick -= eventHandler;
                 }
                 this._TextBox13 = value;
                 textBox = this._TextBox13;
                 if (textBox != null) {
                     textBox.TextChanged += eventHandler;
-                    textBox.DoubleClick += eventHandler1;
+                    textBox.DoubleClick += eventHandler;
                 }
             }
         }
