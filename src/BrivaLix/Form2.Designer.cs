@@ -3,10 +3,6 @@ using System.Diagnostics;
 using System.Drawing;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
-using BrivaLix.My;
-using Microsoft.VisualBasic;
-using Microsoft.VisualBasic.CompilerServices;
-using NPOI.HSSF.UserModel;
 
 namespace BrivaLix {
     public partial class Form2 : Form {
