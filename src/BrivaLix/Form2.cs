@@ -57,11 +57,11 @@ namespace BrivaLix {
         private void Preview() {
             string separator = RadioButton7.Checked ? "-" : RadioButton9.Checked ? " " : RadioButton10.Checked ? "" : "_";
             string[] parts = TextBox12.Text.Split('+');
+            DataGridViewColumn[] columns = Array.ConvertAll(parts, ColumnByHeader);
             foreach (DataGridViewRow row in DataGridView1.Rows) {
                 List<string> values = new List<string>();
-                foreach (string part in parts) {
-                    DataGridViewColumn column = ColumnByHeader(part);
-                    string value = column == null ? part : CellText(row, column);
+                for (int i = 0; i < parts.Length; i++) {
+                    string value = columns[i] == null ? parts[i] : CellText(row, columns[i]);
                     if (value.Length > 0) {
                         values.Add(value);
                     }
